@@ -235,7 +235,7 @@ namespace ImagePrintWizard
                             }
                             // Files are named name[row-col] with two-digit indices, for example
                             // photo[00-01].png, and written in the source image's own format.
-                            bitmap.Save(folderBrowserDialog.SelectedPath + @"\" + name + String.Format("[{0:D2}-{1:D2}]", row, col) + ext,
+                            bitmap.Save(Path.Combine(folderBrowserDialog.SelectedPath, name + String.Format("[{0:D2}-{1:D2}]", row, col) + ext),
                                 pictureBoxSource.Image.RawFormat);
                         }
                         row++;
