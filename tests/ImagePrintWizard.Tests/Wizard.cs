@@ -57,11 +57,40 @@ namespace ImagePrintWizard.Tests
             answers.Add(dialog =>
             {
                 OpenFileDialog files = Get<OpenFileDialog>("openFileDialog");
-                ((ComboBox)Field(files, "fileNameComboBox")).Text = path;
-                ((Button)Field(files, "openSaveButton")).PerformClick();
+                ComboBox name = (ComboBox)Field(files, "fileNameComboBox");
+                // Mono's dialog takes no file while the folder it shows is gone: then first to the picture's folder
+                if (!Directory.Exists((string)Field(Field(files, "mwfFileView"), "currentRealFolder")))
+                {
+                    name.Text = Path.GetDirectoryName(path);
+                    ClickOpen(files);
+                }
+                name.Text = path;
+                ClickOpen(files);
             });
             answers.AddRange(then);
             Answer(() => Click("buttonImage"), answers.ToArray());
+        }
+
+        // Clicks Open once the dialog lists its folder, holding the lock of its thumbnail thread:
+        // Mono's file dialog locks up when it stops that thread while it draws.
+        static void ClickOpen(FileDialog files)
+        {
+            object gate = null;
+            Settle(() =>
+            {
+                object thumbnails = Field(Field(files, "mwfFileView"), "thumbCreator");
+                gate = thumbnails == null ? null : Field(thumbnails, "lockobject");
+                return gate != null && Monitor.TryEnter(gate);
+            });
+            try
+            {
+                ((Button)Field(files, "openSaveButton")).PerformClick();
+            }
+            finally
+            {
+                if (gate != null && Monitor.IsEntered(gate))
+                    Monitor.Exit(gate);
+            }
         }
 
         // a wizard on the Setup tab, with a new picture of four coloured quarters loaded
@@ -129,13 +158,15 @@ namespace ImagePrintWizard.Tests
                 timer.Tick += delegate
                 {
                     Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(form => form.Modal && form.Visible && !seen.Contains(form));
-                    if (dialog == null || seen.Count == answers.Length)
+                    if (dialog == null)
                         return;
                     seen.Add(dialog);
                     timer.Stop();
                     try
                     {
-                        // Mono's file dialog locks up when it closes while still drawing its thumbnails
+                        if (seen.Count > answers.Length)
+                            throw new InvalidOperationException("Unexpected dialog: " + dialog.Text);
+                        // lets the dialog finish opening
                         Settle();
                         answers[seen.Count - 1](dialog);
                     }
