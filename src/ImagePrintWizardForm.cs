@@ -99,9 +99,11 @@ namespace ImagePrintWizard
             {
                 try
                 {
-                    // The previous image is replaced without being disposed; any load failure is
-                    // reported as an unknown format.
+                    // The previous image is disposed once the new one has loaded, which releases its
+                    // file; any load failure is reported as an unknown format.
+                    Image previous = pictureBoxSource.Image;
                     pictureBoxSource.Image = Image.FromFile(openFileDialog.FileName);
+                    previous.Dispose();
                     pictureBoxSource.SizeMode = PictureBoxSizeMode.Zoom;
                     this.buttonNext.Enabled = true;
                     this.Text = openFileDialog.FileName + " | " + originalText;

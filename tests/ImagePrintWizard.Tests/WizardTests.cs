@@ -71,6 +71,12 @@ namespace ImagePrintWizard.Tests
                 Assert.Equal(PictureBoxSizeMode.Zoom, source.SizeMode);
                 Assert.True(wizard.Get<Button>("buttonNext").Enabled);
                 Assert.StartsWith(path + " | ", wizard.Form.Text);
+
+                // a second picture replaces the first, which is released
+                Image first = source.Image;
+                wizard.Load(Wizard.Picture(30, 20));
+                Assert.Equal(new Size(30, 20), source.Image.Size);
+                Assert.Throws<ArgumentException>(() => first.Width);
             }
         }
 
