@@ -212,8 +212,6 @@ namespace ImagePrintWizard
                 {
                     int row = 0, col = 0;
                     int x = 0, y = 0;
-                    int scale = (int)numericUpDownScale.Value;
-                    string dir = Path.GetDirectoryName(openFileDialog.FileName);
                     string name = Path.GetFileNameWithoutExtension(openFileDialog.FileName);
                     string ext = Path.GetExtension(openFileDialog.FileName);
                     while (y < pictureBoxSource.Image.Height)
